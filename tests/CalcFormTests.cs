@@ -1,0 +1,123 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DateDurationCalculator.Tests
+{
+    // One class, so xunit runs these one at a time: Windows Forms under Mono is not for several threads.
+    public class CalcFormTests : IDisposable
+    {
+        private readonly CalcForm form;
+
+        public CalcFormTests()
+        {
+            // Built as Program builds it, and shown so that control visibility is real.
+            form = new CalcForm();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        private T Get<T>(string name) where T : Control
+        {
+            return (T)form.Controls[name];
+        }
+
+        private string Text(string name)
+        {
+            return form.Controls[name].Text;
+        }
+
+        private void SetDates(DateTime start, DateTime end)
+        {
+            Get<DateTimePicker>("startDateDateTimePicker").Value = start;
+            Get<DateTimePicker>("endDateDateTimePicker").Value = end;
+        }
+
+        [Fact]
+        public void StartsInDateModeShowingOneDayForToday()
+        {
+            Assert.Equal("Date Duration Calculator", form.Text);
+            Assert.Equal(16, form.Icon.Width);
+            Assert.Equal(DateTime.Today, Get<DateTimePicker>("startDateDateTimePicker").Value.Date);
+            Assert.Equal(DateTime.Today, Get<DateTimePicker>("endDateDateTimePicker").Value.Date);
+            Assert.False(Get<CheckBox>("timeCheckBox").Checked);
+            Assert.False(Get<DateTimePicker>("startDateDateTimePicker1").Visible);
+            Assert.False(Get<DateTimePicker>("endDateDateTimePicker1").Visible);
+            Assert.True(Get<CheckBox>("endCheckBox").Checked);
+            Assert.Equal("1", Text("daysTextBox"));
+            Assert.Equal("0.14", Text("weeksTextBox"));
+            Assert.Equal("24", Text("hoursTextBox"));
+            Assert.Equal("1440", Text("minutesTextBox"));
+            Assert.Equal("86400", Text("secondsTextBox"));
+            Assert.Equal("86400000", Text("millisecondsTextBox"));
+        }
+
+        [Fact]
+        public void OtherDatesRefillAllBoxes()
+        {
+            SetDates(new DateTime(2024, 2, 1), new DateTime(2024, 3, 1));
+            Assert.Equal("30", Text("daysTextBox"));
+            Assert.Equal("4.29", Text("weeksTextBox"));
+            Assert.Equal("720", Text("hoursTextBox"));
+            Assert.Equal("43200", Text("minutesTextBox"));
+            Assert.Equal("2592000", Text("secondsTextBox"));
+            Assert.Equal("2592000000", Text("millisecondsTextBox"));
+        }
+
+        [Fact]
+        public void IncludeEndDateAddsADayOrInTimeModeASecond()
+        {
+            CheckBox endCheckBox = Get<CheckBox>("endCheckBox");
+            SetDates(new DateTime(2023, 12, 25), new DateTime(2024, 1, 7));
+            Assert.Equal("14", Text("daysTextBox"));
+            endCheckBox.Checked = false;
+            Assert.Equal("13", Text("daysTextBox"));
+
+            // Time Mode starts at 00:00:00 to 23:59:59; back on the same day.
+            SetDates(DateTime.Today, DateTime.Today);
+            Get<CheckBox>("timeCheckBox").Checked = true;
+            Assert.Equal("86399", Text("secondsTextBox"));
+            endCheckBox.Checked = true;
+            Assert.Equal("86400", Text("secondsTextBox"));
+        }
+
+        [Fact]
+        public void TimeModeWidensShowsTimePickersAndCountsTimes()
+        {
+            CheckBox timeCheckBox = Get<CheckBox>("timeCheckBox");
+            int dateWidth = form.Width;
+            Get<CheckBox>("endCheckBox").Checked = false;
+
+            timeCheckBox.Checked = true;
+            Assert.True(form.Width > dateWidth);
+            Assert.True(Get<DateTimePicker>("startDateDateTimePicker1").Visible);
+            Assert.True(Get<DateTimePicker>("endDateDateTimePicker1").Visible);
+            Assert.Equal("Start Time:", Text("startDateLabel"));
+            Assert.Equal("End Time:", Text("endDateLabel"));
+            Assert.Equal("Include End Time", Text("endCheckBox"));
+            Get<DateTimePicker>("startDateDateTimePicker1").Value = DateTime.Today.AddHours(8.5);
+            Get<DateTimePicker>("endDateDateTimePicker1").Value = DateTime.Today.Add(new TimeSpan(17, 45, 30));
+            Assert.Equal("33330", Text("secondsTextBox"));
+
+            timeCheckBox.Checked = false;
+            Assert.Equal(dateWidth, form.Width);
+            Assert.False(Get<DateTimePicker>("startDateDateTimePicker1").Visible);
+            Assert.Equal("Start Date:", Text("startDateLabel"));
+            Assert.Equal("End Date:", Text("endDateLabel"));
+            Assert.Equal("Include End Date", Text("endCheckBox"));
+        }
+
+        [Fact]
+        public void EndBeforeStartGivesNegativeValues()
+        {
+            Get<CheckBox>("endCheckBox").Checked = false;
+            SetDates(new DateTime(2024, 1, 10), new DateTime(2024, 1, 3));
+            Assert.Equal("-7", Text("daysTextBox"));
+            Assert.Equal("-1", Text("weeksTextBox"));
+        }
+    }
+}
