@@ -146,7 +146,7 @@ namespace DateDurationCalculator
             // minutesLabel
             // 
             this.minutesLabel.AutoSize = true;
-            this.minutesLabel.Location = new System.Drawing.Point(12, 182);
+            this.minutesLabel.Location = new System.Drawing.Point(12, 155);
             this.minutesLabel.Name = "minutesLabel";
             this.minutesLabel.Size = new System.Drawing.Size(53, 12);
             this.minutesLabel.TabIndex = 10;
@@ -163,7 +163,7 @@ namespace DateDurationCalculator
             // hoursLabel
             // 
             this.hoursLabel.AutoSize = true;
-            this.hoursLabel.Location = new System.Drawing.Point(12, 155);
+            this.hoursLabel.Location = new System.Drawing.Point(12, 182);
             this.hoursLabel.Name = "hoursLabel";
             this.hoursLabel.Size = new System.Drawing.Size(41, 12);
             this.hoursLabel.TabIndex = 12;

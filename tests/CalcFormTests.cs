@@ -112,6 +112,17 @@ namespace DateDurationCalculator.Tests
         }
 
         [Fact]
+        public void EachResultLabelStandsOnTheRowOfItsBox()
+        {
+            foreach (string name in new[] { "days", "seconds", "minutes", "hours", "weeks", "milliseconds" })
+            {
+                Control label = form.Controls[name + "Label"];
+                Control box = form.Controls[name + "TextBox"];
+                Assert.True(label.Top < box.Bottom && box.Top < label.Bottom, name + "Label is off its box's row");
+            }
+        }
+
+        [Fact]
         public void EndBeforeStartGivesNegativeValues()
         {
             Get<CheckBox>("endCheckBox").Checked = false;
