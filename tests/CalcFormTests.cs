@@ -1,4 +1,8 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -109,6 +113,36 @@ namespace DateDurationCalculator.Tests
             Assert.Equal("Start Date:", Text("startDateLabel"));
             Assert.Equal("End Date:", Text("endDateLabel"));
             Assert.Equal("Include End Date", Text("endCheckBox"));
+        }
+
+        [Fact]
+        public void LinkClickStartsTheProgramTheLabelNames()
+        {
+            // A recording program named as the link's address stands first on PATH for the click.
+            LinkLabel linkLabel = Get<LinkLabel>("linkLabel");
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string marker = Path.Combine(folder, "ran");
+            string program = Path.Combine(folder, linkLabel.Text);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(program, "#!/bin/sh\ntouch '" + marker + "'\n");
+            Process.Start("chmod", "+x '" + program + "'").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+            try
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(linkLabel, new object[] { new LinkLabelLinkClickedEventArgs(linkLabel.Links[0]) });
+                for (int wait = 0; wait < 50 && !File.Exists(marker); wait++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.True(File.Exists(marker));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
