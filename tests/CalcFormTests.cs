@@ -41,6 +41,16 @@ namespace DateDurationCalculator.Tests
             Get<DateTimePicker>("endDateDateTimePicker").Value = end;
         }
 
+        private void AssertShows(string days, string weeks, string hours, string minutes, string seconds, string milliseconds)
+        {
+            Assert.Equal(days, Text("daysTextBox"));
+            Assert.Equal(weeks, Text("weeksTextBox"));
+            Assert.Equal(hours, Text("hoursTextBox"));
+            Assert.Equal(minutes, Text("minutesTextBox"));
+            Assert.Equal(seconds, Text("secondsTextBox"));
+            Assert.Equal(milliseconds, Text("millisecondsTextBox"));
+        }
+
         [Fact]
         public void StartsInDateModeShowingOneDayForToday()
         {
@@ -52,24 +62,14 @@ namespace DateDurationCalculator.Tests
             Assert.False(Get<DateTimePicker>("startDateDateTimePicker1").Visible);
             Assert.False(Get<DateTimePicker>("endDateDateTimePicker1").Visible);
             Assert.True(Get<CheckBox>("endCheckBox").Checked);
-            Assert.Equal("1", Text("daysTextBox"));
-            Assert.Equal("0.14", Text("weeksTextBox"));
-            Assert.Equal("24", Text("hoursTextBox"));
-            Assert.Equal("1440", Text("minutesTextBox"));
-            Assert.Equal("86400", Text("secondsTextBox"));
-            Assert.Equal("86400000", Text("millisecondsTextBox"));
+            AssertShows("1", "0.14", "24", "1440", "86400", "86400000");
         }
 
         [Fact]
         public void OtherDatesRefillAllBoxes()
         {
             SetDates(new DateTime(2024, 2, 1), new DateTime(2024, 3, 1));
-            Assert.Equal("30", Text("daysTextBox"));
-            Assert.Equal("4.29", Text("weeksTextBox"));
-            Assert.Equal("720", Text("hoursTextBox"));
-            Assert.Equal("43200", Text("minutesTextBox"));
-            Assert.Equal("2592000", Text("secondsTextBox"));
-            Assert.Equal("2592000000", Text("millisecondsTextBox"));
+            AssertShows("30", "4.29", "720", "43200", "2592000", "2592000000");
         }
 
         [Fact]
